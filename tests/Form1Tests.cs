@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
-using Unit_Conversion_Tool;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
