@@ -10,10 +10,11 @@ namespace Unit_Conversion_Tool.Tests
     // Run with HOME pointing at a fresh folder: Mono keeps the run count under $HOME/.mono/registry.
     public class Form1Tests
     {
+        // The run count, under the key path written as Form1 writes it, so that Mono shares one cached key.
         private static int Runs
         {
-            get { return Conversions.ToInteger(Registry.CurrentUser.CreateSubKey(@"SOFTWARE\\UCT\\UCT\\UCT").GetValue("Version", 0)); }
-            set { Registry.CurrentUser.CreateSubKey(@"SOFTWARE\\UCT\\UCT\\UCT").SetValue("Version", value); }
+            get { return Conversions.ToInteger(Registry.CurrentUser.CreateSubKey("SOFTWARE\\\\UCT\\\\UCT\\\\UCT").GetValue("Version", 0)); }
+            set { Registry.CurrentUser.CreateSubKey("SOFTWARE\\\\UCT\\\\UCT\\\\UCT").SetValue("Version", value); }
         }
 
         private static Form1 Start(int runs)
