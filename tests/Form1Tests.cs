@@ -48,6 +48,7 @@ namespace Unit_Conversion_Tool.Tests
         [InlineData("Temperature", "100", "degree Celsius", "degree Fahrenheit", 212)]
         [InlineData("Weight", "1", "Pounds (Avoir.)", "Ounces (Avoir.)", 16)]
         [InlineData("Kinematic Viscosity", "1", "m²/second", "stokes", 10000)]
+        [InlineData("Luminance", "1", "Stilb", "Candela /cm²", 1)]
         public void ConvertsBetweenUnits(string type, string number, string fromUnit, string toUnit, double expected)
         {
             using (Form1 form = Start(0))
