@@ -34,10 +34,10 @@ namespace Unit_Conversion_Tool
         private string[] meno0;
         private string[] meno1;
         private string[] meno2;
-        private double[] val2;
+        private int[] val2;
         private string[] meno3;
         private string[] meno4;
-        private double[] val4;
+        private int[] val4;
         private string[] meno5;
         private string[] meno6;
         private string[] meno7;
@@ -48,7 +48,7 @@ namespace Unit_Conversion_Tool
         private string[] meno12;
         private int[] val12;
         private string[] meno13;
-        private double[] val13;
+        private int[] val13;
         private string[] meno14;
         private string[] meno15;
         private string[] meno16;
@@ -103,10 +103,10 @@ namespace Unit_Conversion_Tool
             meno0 = new string[] {"celo" , "centigal", "centimeter/square second" , "decigal" , "decimeter/square second" , "dekameter/square second" , "foot/square second" , "g-unit (G)" , "gal" , "galileo" , "gn" , "grav" , "hectometer/square second" , "inch/square second" , "kilometer/hour second" , "kilometer/square second" , "leo" , "meter/square second" , "mile/hour minute" , "mile/hour second" , "mile/square second" , "milligal" , "millimeter/square second" , "end"};
             meno1 = new string[] {"radians" , "mils" , "gradients" , "degrees" , "minutes" , "seconds" , "points" , "1/16 circle" , "1/10 circle" , "1/8 circle" , "1/6 circle" , "1/4 circle" , "1/2 circle" , "full circle" , "end"};
             meno2 = new string[] {"acre" , "acre [commercial]" , "acre [Ireland]" , "acre [survey]" , "are" , "base box [tin plated steel]" , "bin [Taiwan]" , "bu [Japan]" , "cantero [Ecuador]" , "cao [Vietnam]" , "centaire" , "hectare" , "labor [Canada]" , "labor [survey]" , "manzana [Costa Rican]" , "manzana [Argentina]" , "rai [Thailand]" , "rood" , "sao [Vietnam]" , "scruple [ancient Rome]" , "section [survey]" , "square" , "square [Sri Lanka]" , "square angstrom" , "square astronomical unit" , "square cable length [survey]" , "square caliber" , "square centimeter" , "square chain [Gunter/survey]" , "square chain [Ramden/Engineer]" , "square cubit" , "square cubit [ancient Egypt]" , "square digit" , "square fathom" , "square foot [international]" , "square foot [survey]" , "square furlong [survey]" , "square gigameter" , "square hectometer" , "square inch [international]" , "square inch [survey]" , "square kilometer" , "square league [nautical]" , "square league [statute]" , "square light year" , "square link [Gunter/survey]" , "square link [Ramden/Engineer]" , "square megameter" , "square meter" , "square microinch" , "square micrometer" , "square micromicron" , "square micron" , "square mil" , "square mile [international]" , "square mile [int. nautical]" , "square mile [nautical]" , "square mile [statute]" , "square mile [survey]" , "square millimeter" , "square millimicron" , "square nanometer" , "square Paris foot [Canada]" , "square parsec" , "square perch [Ireland]" , "square perch [survey]" , "square petameter" , "square picometer" , "square rod [Netherlands]" , "square tenthmeter" , "square yard [survey]" , "square yard [international]" , "square yoctometer" , "square yottameter" , "square zeptometer" , "square zettameter" , "township [survey]" , "end"};
-            val2 = new double[77] {1,0,80,2,3,4,5,6,7,8,9,14,15,16,78,79,81,17,18,19,20,21,22,23,24,25,26,77,27,28,29,30,31,32,33,34,35,57,58,36,37,59,38,39,40,41,42,60,43,61,62,63,64,65,44,45,46,47,48,66,67,68,49,50,51,52,69,70,53,71,54,55,73,74,75,76,56};
+            val2 = new int[77] {1,0,80,2,3,4,5,6,7,8,9,14,15,16,78,79,81,17,18,19,20,21,22,23,24,25,26,77,27,28,29,30,31,32,33,34,35,57,58,36,37,59,38,39,40,41,42,60,43,61,62,63,64,65,44,45,46,47,48,66,67,68,49,50,51,52,69,70,53,71,54,55,73,74,75,76,56};
             meno3 = new string[] {"Bit" , "Byte" , "Kilobyte (KB)" , "Megabyte (MB)" , "Gigabyte (GB)" , "Terabyte" , "Petabyte" , "end"};
             meno4 = new string[] {"drop" , "dash" , "pinch" , "milliliter/cc" , "deciliter" , "coffee spoon" , "fluid dram" , "teaspoon (US)" , "teaspoon (UK)" , "tablespoon (US)" , "tablespoon (UK)" , "fluid ounce (US)" , "fluid ounce (UK)" , "cup (US)" , "cubic inch" , "gill (US)" , "gill (UK)" , "pint (US)" , "pint (UK)" , "quart (US)" , "liter" , "gallon (US)" , "gallon (UK)" , "#2.5 can" , "#10 can" , "end"};
-            val4 = new double[25] {0,1,2,3,22,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,23,24 };
+            val4 = new int[25] {0,1,2,3,22,4,5,6,7,8,9,10,11,12,13,14,15,16,17,18,19,20,21,23,24 };
             meno5 = new string[] {"kg/cubic meter" , "lbm/cubic foot" , "lbm/gallon (US liq)" , "slug/cubic foot" , "gram/cubic cm" , "kilogram/liter" , "metric ton/cu meter" , "long ton/cubic yard" , "lbm/cubic inch" , "short ton/cubic foot" , "kilogram/cubic cm" , "aluminum" , "iron" , "copper" , "lead" , "gold" , "silver" , "water" , "end"};
             meno6 = new string[] {"centipoise" , "decipoise" , "dyne second/cm²" , "gram-force second/cm²" , "gram/centimeter second" , "hyl/meter second" , "kilogram-force second/m²" , "kilogram/meter hour" , "kilogram/meter second" , "millipascal second" , "millipoise" , "newton second/m²" , "pascal second" , "poise" , "poiseuille [France]" , "pound-force second/ft²" , "pound-force second/in²" , "pound/foot hour" , "pound/foot second" , "poundal hour/ft²" , "poundal second/ft²" , "reyn" , "slug/foot second" , "end"};
             meno7 = new string[] {"Poise" ,"Centipoise" ,"lbf-S/square foot" ,"N-S/ square meter" ,"Water(20 C)" ,"Water(40 C)" ,"Heavy Oil(20 C)","Heavy Oil(40 C)","Glycerin(20 C)","Glycerin(40 C)","SAE 5W(-18 C)","SAE 10W(-18C)","SAE 20(-18 C)","SAE 5W(99 C)","SAE 10W(99 C)","SAE 20W(99 C)","end"};
@@ -117,7 +117,7 @@ namespace Unit_Conversion_Tool
             meno12 = new string[] {"cycle/second" , "degree/hour" , "degree/minute" , "degree/second" , "millihertz" , "hertz" , "kilohertz" , "megahertz" , "gigahertz" , "terrahertz" , "radian/hour" , "radian/minute" , "radian/second" , "revolution/hour" , "revolution/minute" , "revolution/second" , "fresnel" , "end"};
             val12 = new int[] {0,1,2,3,11,4,13,14,15,16,5,6,7,8,9,10,12 };
             meno13 = new string[] {"liters/100 km" , "miles/gallon(US)" , "km/gallon(US)" , "miles/gallon(UK)" , "km/gallon(UK)" , "miles/liter" , "km/liter" , "gallons(US)/100 miles" , "gallons(US)/100 km" , "gallons(UK)/100 miles" , "gallons(UK)/100 km" , "liters/100 miles" , "end"};
-            val13 = new double[] {0,5,6,1,2,3,4,10,11,7,8,9};
+            val13 = new int[] {0,5,6,1,2,3,4,10,11,7,8,9};
             meno14 = new string[] {"Footcandle" , "Lumen / cm²" , "Lumen /ft²" , "Lumen / m²" , "Lux" , "Phot" , "Nox" , "Meter Candle" , "end"};
             meno15 = new string[] {"centistokes" , "lentor" , "liter/cm day" , "liter/cm hour" , "liter/cm minute" , "liter/cm second" , "poise cm³/gram" , "cm²/day" , "cm²/hour" , "cm²/minute" , "cm²/second" , "ft²/day" , "ft²/hour" , "ft²/minute" , "ft²/second" , "in²/day" , "in²/hour" , "in²/minute" , "in²/second" , "m²/day" , "m²/hour" , "m²/minute" , "m²/second" , "mm²/day" , "mm²/hour" , "mm²/minute" , "mm²/second" , "stokes" , "end"};
             meno16 = new string[] {"Angstroms" , "Nanometers" , "Microinch" , "Microns" , "Mils" , "Millimeters" , "Centimeters" , "Inches" , "Links" , "Spans" , "Feet" , "Cubits" , "Varas" , "Yards" , "Meters" , "Fathoms" , "Rods" , "Chains" , "Furlongs" , "Cable lengths" , "Kilometers" , "Miles" , "Nautical mile" , "League" , "Nautical league" , "end"};
@@ -483,9 +483,9 @@ namespace Unit_Conversion_Tool
             {
                 case 0: result = value * (conv0[from] / conv0[to]); break;
                 case 1: result = value * (conv1[from] / conv1[to]); break;
-                case 2: result = value * (conv2[(int)Math.Round(val2[from])] / conv2[(int)Math.Round(val2[to])]); break;
+                case 2: result = value * (conv2[val2[from]] / conv2[val2[to]]); break;
                 case 3: result = value * (conv3[from] / conv3[to]); break;
-                case 4: result = value * (conv4[(int)Math.Round(val4[from])] / conv4[(int)Math.Round(val4[to])]); break;
+                case 4: result = value * (conv4[val4[from]] / conv4[val4[to]]); break;
                 case 5: result = value * (conv5[from] / conv5[to]); break;
                 case 6: result = value * (conv6[from] / conv6[to]); break;
                 case 7: result = value * (conv7[from] / conv7[to]); break;
@@ -497,8 +497,8 @@ namespace Unit_Conversion_Tool
                 case 13:
                 {
                     // Fuel consumption goes through liters/100 km.
-                    int fromUnit = (int)Math.Round(val13[from]);
-                    int toUnit = (int)Math.Round(val13[to]);
+                    int fromUnit = val13[from];
+                    int toUnit = val13[to];
                     double perHundredKm;
                     if (fromUnit == 0)
                         perHundredKm = value;
